@@ -28,10 +28,10 @@ namespace Telbeno.Lmo.Themes.Common
                 // Registry.GetValue returns the default -1 when the value is missing and null when
                 // the key is missing, so the int check covers both, and a non-int value is
                 // skipped.
-                object key = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Office\14.0\Common", "Theme", -1);
-                if (key is int)
+                object value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Office\14.0\Common", "Theme", -1);
+                if (value is int)
                 {
-                    colorIndex = (int)key;
+                    colorIndex = (int)value;
                     // A stored -1 is treated the same as no value, so the search goes on to the
                     // next version.
                     if (colorIndex != -1)
@@ -45,10 +45,10 @@ namespace Telbeno.Lmo.Themes.Common
 
                 // The 14.0 key is read before the 12.0 key, so when both hold a theme the 14.0 one
                 // wins.
-                key = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Office\12.0\Common", "Theme", -1);
-                if (key is int)
+                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Office\12.0\Common", "Theme", -1);
+                if (value is int)
                 {
-                    colorIndex = (int)key;
+                    colorIndex = (int)value;
                     if (colorIndex != -1)
                     {
                         officeVersion = "12.0";
@@ -89,10 +89,10 @@ namespace Telbeno.Lmo.Themes.Common
                         // versionMajor carries over between paths, so the loop stops at the first
                         // path that gives an int VersionMajor other than -1, and array order sets
                         // the priority.
-                        key = Registry.GetValue(lpath, "VersionMajor", -1);
-                        if (key is int)
+                        value = Registry.GetValue(lpath, "VersionMajor", -1);
+                        if (value is int)
                         {
-                            versionMajor = (int)key;
+                            versionMajor = (int)value;
                         }
 
                         if (versionMajor != -1)
@@ -108,10 +108,10 @@ namespace Telbeno.Lmo.Themes.Common
                     {
                         foreach (string lpath in lpaths_WOW6432Node)
                         {
-                            key = Registry.GetValue(lpath, "VersionMajor", -1);
-                            if (key is int)
+                            value = Registry.GetValue(lpath, "VersionMajor", -1);
+                            if (value is int)
                             {
-                                versionMajor = (int)key;
+                                versionMajor = (int)value;
                             }
 
                             if (versionMajor != -1)
@@ -126,10 +126,10 @@ namespace Telbeno.Lmo.Themes.Common
                     {
                         // VersionMinor is read from the same key that gave VersionMajor, so both
                         // parts come from one install.
-                        key = Registry.GetValue(officePath, "VersionMinor", -1);
-                        if (key is int)
+                        value = Registry.GetValue(officePath, "VersionMinor", -1);
+                        if (value is int)
                         {
-                            versionMinor = (int)key;
+                            versionMinor = (int)value;
                         }
                     }
 
